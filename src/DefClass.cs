@@ -104,7 +104,7 @@ namespace FileCopier
                     return from.AddMonths(k);
                 case "dd":
                     return from.AddDays(k);
-                case "hh":
+                case "HH":
                     return from.AddHours(k);
                 case "mm":
                     return from.AddMinutes(k);

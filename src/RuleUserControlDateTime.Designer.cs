@@ -153,7 +153,7 @@ namespace FileCopier
             // 
             this.dateTimePickerTo.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.dateTimePickerTo.CustomFormat = "yyyy-MM-dd hh:mm:ss";
+            this.dateTimePickerTo.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dateTimePickerTo.Location = new System.Drawing.Point(51, 47);
             this.dateTimePickerTo.Name = "dateTimePickerTo";
             this.dateTimePickerTo.ShowCheckBox = true;

@@ -33,7 +33,7 @@ namespace FileCopier
 
             if (radioButtonTime.Checked || radioButtonDateTime.Checked)
             {
-                list.Add(new ComboItem("hh - hour, 16", "hh"));
+                list.Add(new ComboItem("HH - hour, 16", "HH"));
                 list.Add(new ComboItem("minute - mm, 33", "mm"));
                 list.Add(new ComboItem("second - ss, 60", "ss"));
             }
@@ -85,8 +85,8 @@ namespace FileCopier
                 dateTimePickerFrom.Format = DateTimePickerFormat.Custom;
                 dateTimePickerTo.Format = DateTimePickerFormat.Custom;
 
-                dateTimePickerFrom.CustomFormat = "yyyy-MM-dd hh:mm:ss";
-                dateTimePickerTo.CustomFormat = "yyyy-MM-dd hh:mm:ss";
+                dateTimePickerFrom.CustomFormat = "yyyy-MM-dd HH:mm:ss";
+                dateTimePickerTo.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             }
         }
 
@@ -179,15 +179,6 @@ namespace FileCopier
                     dateTimePickerTo.Checked = Convert.ToBoolean(value[EnumRuleValueKey.DateTimeToChecked]);
                 }
 
-                if (value.ContainsKey(EnumRuleValueKey.DateTimeStep))
-                {
-                    comboBoxValueStep.SelectedValue = value[EnumRuleValueKey.DateTimeStep];
-                }
-                if (value.ContainsKey(EnumRuleValueKey.DateTimeFormatString))
-                {
-                    textBoxFormatString.Text = value[EnumRuleValueKey.DateTimeFormatString];
-                }
-
                 if (value.ContainsKey(EnumRuleValueKey.DateTimeType))
                 {
                     switch (value[EnumRuleValueKey.DateTimeType])
@@ -204,6 +195,15 @@ namespace FileCopier
                             radioButtonDate.Checked = true;
                             break;
                     }
+                }
+
+                if (value.ContainsKey(EnumRuleValueKey.DateTimeStep))
+                {
+                    comboBoxValueStep.SelectedValue = value[EnumRuleValueKey.DateTimeStep];
+                }
+                if (value.ContainsKey(EnumRuleValueKey.DateTimeFormatString))
+                {
+                    textBoxFormatString.Text = value[EnumRuleValueKey.DateTimeFormatString];
                 }
 
             }

@@ -280,6 +280,9 @@ namespace FileCopier
         public RuleUserControlRDB():base()
         {
             InitializeComponent();
+            // Mono gives every TextBox its own edit menu, which it shows instead of the sample
+            // menu; on Windows this is already null.
+            textBoxConnectionString.ContextMenu = null;
         }
 
         /// <summary>
