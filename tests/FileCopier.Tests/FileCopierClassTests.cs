@@ -22,7 +22,7 @@ namespace FileCopier.Tests
 
             // Rules give at most 4 values (the names give 2), definitions at most 3.
             m_rules.Add(RuleClassTests.XmlRule("NAME", names, "//n"));
-            m_rules.Add(RuleClassTests.DateRule("DAY", "dd", new DateTime(2026, 5, 1), new DateTime(2026, 5, 4), "d MMM"));
+            m_rules.Add(RuleClassTests.DateRule("DAY", "dd", new DateTime(2026, 5, 1), new DateTime(2026, 5, 4), "MM-dd"));
             m_defs.Add(RuleClassTests.DateRule("", "dd", new DateTime(2026, 6, 1), new DateTime(2026, 6, 3), "MMdd"));
             m_defs.Add(RuleClassTests.XmlRule("", names, "//n"));
         }
@@ -43,8 +43,8 @@ namespace FileCopier.Tests
             string[] files = Directory.GetFiles(Path.Combine(m_folder, "out"));
             Array.Sort(files);
             Assert.Equal(new[] { "0601Ann", "0602Bob", "0603" }, Array.ConvertAll(files, f => Path.GetFileName(f)));
-            Assert.Equal("Dear Ann, see you on 1 May.", File.ReadAllText(files[0]));
-            Assert.Equal("Dear , see you on 3 May.", File.ReadAllText(files[2]));
+            Assert.Equal("Dear Ann, see you on 05-01.", File.ReadAllText(files[0]));
+            Assert.Equal("Dear , see you on 05-03.", File.ReadAllText(files[2]));
         }
 
         [Fact]
