@@ -93,9 +93,11 @@ namespace FileCopier
 
                 m_msgTextBox.Text += "Loading input file...";
 
-                StreamReader sr = new StreamReader(m_inputFile);
-                String rexContent = sr.ReadToEnd();
-                sr.Close();
+                String rexContent;
+                using (StreamReader sr = new StreamReader(m_inputFile))
+                {
+                    rexContent = sr.ReadToEnd();
+                }
 
                 m_msgTextBox.Text += "Success!\r\n";
 
@@ -138,10 +140,11 @@ namespace FileCopier
                     }
 
                     // Overwrites any existing file and writes UTF-8 with a byte-order mark.
-                    StreamWriter sw = new StreamWriter(String.Format("{0}\\{1}", m_outputFolder, newFilename), false, Encoding.UTF8);
-                    sw.Write(destButNoReplace);
-                    sw.Flush();
-                    sw.Close();
+                    using (StreamWriter sw = new StreamWriter(String.Format("{0}\\{1}", m_outputFolder, newFilename), false, Encoding.UTF8))
+                    {
+                        sw.Write(destButNoReplace);
+                        sw.Flush();
+                    }
 
                     m_msgTextBox.Text += String.Format("done\r\n", inputNum);
                 }

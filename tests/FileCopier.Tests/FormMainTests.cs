@@ -82,7 +82,7 @@ namespace FileCopier.Tests
         {
             Dictionary<EnumRuleValueKey, string> value = RuleClassTests.DateRule("", "mm",
                 new DateTime(2026, 5, 1, 16, 30, 0), new DateTime(2026, 5, 1, 17, 0, 0), "HH:mm").RDValue;
-            value[EnumRuleValueKey.DateTimeType] = "Time";
+            value[EnumRuleValueKey.DateTimeType] = "DateTime";
             value[EnumRuleValueKey.DateTimeToChecked] = "False";
 
             using (FormContent form = new FormContent())
@@ -92,6 +92,8 @@ namespace FileCopier.Tests
                 form.Show();
                 editor.RuleValue = value;
                 Assert.Equal(value, editor.RuleValue);
+                // An afternoon time shows as such in the pickers.
+                Assert.Equal("2026-05-01 16:30:00", Field<DateTimePicker>(editor, "dateTimePickerFrom").Text);
             }
         }
     }
