@@ -38,12 +38,12 @@ namespace FileCopier
                 list.Add(new ComboItem("second - ss, 60", "ss"));
             }
 
-            comboBoxFormat.DisplayMember = "displayText";
-            comboBoxFormat.ValueMember = "valueText";
+            comboBoxFormat.DisplayMember = "DisplayText";
+            comboBoxFormat.ValueMember = "ValueText";
             comboBoxFormat.DataSource = list;
 
-            comboBoxValueStep.DisplayMember = "displayText";
-            comboBoxValueStep.ValueMember = "valueText";
+            comboBoxValueStep.DisplayMember = "DisplayText";
+            comboBoxValueStep.ValueMember = "ValueText";
             // The step combo gets its own copy of the list. If both combos bound the same list,
             // they would share one CurrencyManager, and picking a format token would also change
             // the step.
