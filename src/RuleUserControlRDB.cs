@@ -19,7 +19,7 @@ namespace FileCopier
         private System.Windows.Forms.TextBox textBoxPreview;
         private System.Windows.Forms.Label labelSql;
         private System.Windows.Forms.TextBox textBoxSql;
-        private System.Windows.Forms.Label labelDateType;
+        private System.Windows.Forms.Label labelDataType;
         private System.Windows.Forms.ComboBox comboBoxDataType;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripConnstr;
         private System.Windows.Forms.ToolStripMenuItem oledbToolStripMenuItem;
@@ -57,7 +57,7 @@ namespace FileCopier
             this.textBoxPreview = new System.Windows.Forms.TextBox();
             this.labelSql = new System.Windows.Forms.Label();
             this.textBoxSql = new System.Windows.Forms.TextBox();
-            this.labelDateType = new System.Windows.Forms.Label();
+            this.labelDataType = new System.Windows.Forms.Label();
             this.comboBoxDataType = new System.Windows.Forms.ComboBox();
             this.contextMenuStripConnstr = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.oledbToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -137,14 +137,14 @@ namespace FileCopier
             this.textBoxSql.Size = new System.Drawing.Size(256, 87);
             this.textBoxSql.TabIndex = 5;
             // 
-            // labelDateType
+            // labelDataType
             // 
-            this.labelDateType.AutoSize = true;
-            this.labelDateType.Location = new System.Drawing.Point(15, 35);
-            this.labelDateType.Name = "labelDateType";
-            this.labelDateType.Size = new System.Drawing.Size(80, 13);
-            this.labelDateType.TabIndex = 6;
-            this.labelDateType.Text = "Database Type";
+            this.labelDataType.AutoSize = true;
+            this.labelDataType.Location = new System.Drawing.Point(15, 35);
+            this.labelDataType.Name = "labelDataType";
+            this.labelDataType.Size = new System.Drawing.Size(80, 13);
+            this.labelDataType.TabIndex = 6;
+            this.labelDataType.Text = "Database Type";
             // 
             // comboBoxDataType
             // 
@@ -258,7 +258,7 @@ namespace FileCopier
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.comboBoxDataType);
-            this.Controls.Add(this.labelDateType);
+            this.Controls.Add(this.labelDataType);
             this.Controls.Add(this.textBoxSql);
             this.Controls.Add(this.labelSql);
             this.Controls.Add(this.textBoxPreview);
