@@ -93,10 +93,10 @@ namespace FileCopier
 
                 m_msgTextBox.Text += "Loading input file...";
 
-                String rexContent;
+                String inputContent;
                 using (StreamReader sr = new StreamReader(m_inputFile))
                 {
-                    rexContent = sr.ReadToEnd();
+                    inputContent = sr.ReadToEnd();
                 }
 
                 m_msgTextBox.Text += "Success!\r\n";
@@ -114,7 +114,7 @@ namespace FileCopier
                     }
 
                     string newFilename = String.Empty;
-                    string destButNoReplace = rexContent;
+                    string outputContent = inputContent;
 
                     for (int i = 0; i < m_defList.Count; i++)
                     {
@@ -136,13 +136,13 @@ namespace FileCopier
                     {
                         string sourceKey = m_ruleList[i].SourceText;
                         string recValue = m_ruleList[i].GetValue(k);
-                        destButNoReplace = destButNoReplace.Replace(sourceKey, recValue);
+                        outputContent = outputContent.Replace(sourceKey, recValue);
                     }
 
                     // Overwrites any existing file and writes UTF-8 with a byte-order mark.
                     using (StreamWriter sw = new StreamWriter(String.Format("{0}\\{1}", m_outputFolder, newFilename), false, Encoding.UTF8))
                     {
-                        sw.Write(destButNoReplace);
+                        sw.Write(outputContent);
                         sw.Flush();
                     }
 
